@@ -112,7 +112,7 @@ namespace beltatro
         private void btn_doctool_findadress_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_findkeyword(), "关键词查找", 330, true);
+            ToolsIn.ShowTaskPlan(new UserControl_compare(), "关键词查找", 330, true);
         }
 
         private void btn_picture_allpic_Click(object sender, RibbonControlEventArgs e)

@@ -90,7 +90,7 @@ namespace beltatro.Compare
                        Type.Missing, Type.Missing,
                        Type.Missing, Type.Missing,
                        Type.Missing);
-                // Screen updating is off while each hit is selected in turn.
+                // Screen updating is off while each hit is found; the first one is left selected.
                 Globals.ThisAddIn.Application.ScreenUpdating = false;
                 // Tag format is "cursor,pos1,pos2,...". The first field is the 1-based index of
                 // the occurrence last selected, and the rest are start offsets. For example,
@@ -100,7 +100,7 @@ namespace beltatro.Compare
                 {
                     // A successful Execute on a Range's Find moves that range onto the hit, so
                     // rang.Start here is the offset of the current match.
-                    doc.Range(rang.Start, rang.Start + text.Length).Select();
+                    if (poss == "1") doc.Range(rang.Start, rang.Start + text.Length).Select();
                     poss += "," + rang.Start.ToString();
                     find.Execute(Type.Missing, Type.Missing,
                         Type.Missing, Type.Missing,

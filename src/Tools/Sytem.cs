@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Management;
 using System.Text.RegularExpressions;
+using System.Web;
 
 namespace beltatro.Tools
 {
@@ -190,6 +191,31 @@ namespace beltatro.Tools
                 { response.Close(); }
                 if (headerCollection != null)
                 { headerCollection.Clear(); }
+            }
+        }
+
+        /// <summary>
+        /// 申请试用：把姓名、电话、单位和本机cpu、硬盘号发给授权服务器
+        /// </summary>
+        /// <returns>服务器的回复，出错时为错误信息</returns>
+        public static string Upload_try(string name, string tel, string org)
+        {
+            string rlUrl = "http://licensing.example/softwareaccess/TextFind/TextFindtry/?";
+            try
+            {
+                string url = rlUrl + "cpu=" + getCpu() + "&disk=" + GetDiskVolumeSerialNumber() + "&name=" + HttpUtility.UrlEncode(name)
+                    + "&tel=" + HttpUtility.UrlEncode(tel) + "&org=" + HttpUtility.UrlEncode(org);
+                WebRequest request = WebRequest.Create(url);
+                request.Timeout = 10000;
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader sr = new StreamReader(response.GetResponseStream(), new UTF8Encoding(true)))
+                {
+                    return sr.ReadToEnd().Trim();
+                }
+            }
+            catch (Exception ex)
+            {
+                return "申请失败：" + ex.Message;
             }
         }
 
