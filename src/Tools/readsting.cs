@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 
 namespace beltatro.Tools
 {
@@ -14,9 +13,9 @@ namespace beltatro.Tools
         public static void Write(string key, string value)
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readsting.txt");
-            List<string> lines = File.Exists(path) ? File.ReadAllLines(path, Encoding.UTF8).Where(l => !l.StartsWith(key + "=")).ToList() : new List<string>();
+            List<string> lines = File.Exists(path) ? File.ReadAllLines(path).Where(l => !l.StartsWith(key + "=")).ToList() : new List<string>();
             lines.Add(key + "=" + value.Replace("\r", " ").Replace("\n", " "));
-            File.WriteAllLines(path, lines, Encoding.UTF8);
+            File.WriteAllLines(path, lines);
         }
     }
 }

@@ -61,6 +61,13 @@ namespace WordStandIn
         {
             var host = new WordHost();
             host.Open(documentPath);
+            // As the runtime binds an add-in's references from the add-in's own folder.
+            string folder = Path.GetDirectoryName(Path.GetFullPath(addInPath));
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string file = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
             var factory = new ApplicationFactory();
             factory.TaskPanesCreated += panes => panes.Added += host.DockPane;
             var services = new ServiceContainer();

@@ -44,7 +44,6 @@ namespace beltatro.Tests
 
         private static void Start()
         {
-            Directory.CreateDirectory(Dir);
             string addIn = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "beltatro.dll");
             string document = Docx("start.docx", "空白文档");
             var ready = new ManualResetEventSlim();
@@ -84,10 +83,33 @@ namespace beltatro.Tests
             Run(() => Word.Open(path));
         }
 
+        /// <summary>Opens the document and shows the pane as the ribbon's button does once the
+        /// licence check lets it.</summary>
+        public static T Pane<T>(string document) where T : UserControl, new()
+        {
+            Open(document);
+            return Run(() =>
+            {
+                var pane = new T();
+                ToolsIn.ShowTaskPlan(pane, typeof(T).Name, 330, true);
+                return pane;
+            });
+        }
+
+        /// <summary>The start and length of the selection shown in the document.</summary>
+        public static Tuple<int, int> Selection()
+        {
+            return Run(() =>
+            {
+                RichTextBox text = All(Word).OfType<RichTextBox>().Single();
+                return Tuple.Create(text.SelectionStart, text.SelectionLength);
+            });
+        }
+
         /// <summary>Writes a .docx of these paragraphs, with a picture for each (type, bytes).</summary>
         public static string Docx(string name, params object[] content)
         {
-            string path = Path.Combine(Dir, name);
+            string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, name);
             var doc = new XWPFDocument();
             foreach (object item in content)
             {

@@ -1,4 +1,5 @@
-using System.Linq;
+using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +17,27 @@ namespace beltatro.Tests
                 Assert.False(Host.Find<GroupBox>(Host.Word, "文档工具").Visible);
                 Assert.True(Host.Find<Button>(Host.Word, "申请试用").Enabled);
             });
+        }
+
+        [Fact]
+        public void TrialApplicationStoresTheReply()
+        {
+            string stored = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readsting.txt");
+            File.Delete(stored);
+            var dialogs = Host.Dialogs(() => Host.Find<Button>(Host.Word, "申请试用").PerformClick(), dialog =>
+            {
+                Host.Field<TextBox>(dialog, "tb_name").Text = "张三";
+                Host.Field<TextBox>(dialog, "tb_tel").Text = "13800000000";
+                Host.Field<TextBox>(dialog, "tb_org").Text = "某设计院";
+            });
+            Assert.Equal(new[] { "申请试用" }, dialogs);
+            Assert.StartsWith("auth=申请失败：", File.ReadAllText(stored));
+        }
+
+        [Fact]
+        public void HelpPageFailureIsIgnored()
+        {
+            Host.Run(() => Host.Find<Button>(Host.Word, "帮助网页").PerformClick());
         }
     }
 }
