@@ -165,7 +165,7 @@ namespace beltatro
             try
             {
                 // A failure to launch the browser is ignored without notice.
-                System.Diagnostics.Process.Start("https://help.example/softwareaccess/TextFind/help.cshtml");
+                Sytem.ShellOpen("https://help.example/softwareaccess/TextFind/help.cshtml");
             }
             catch { }
         }

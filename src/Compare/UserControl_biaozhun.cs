@@ -887,7 +887,7 @@ namespace beltatro.Compare
                string xlspath= writeexcelforfindkeywords(dt);
                 if (!string.IsNullOrEmpty(xlspath))
                 {
-                    Process.Start(xlspath);
+                    Tools.Sytem.ShellOpen(xlspath);
                 }
                 else
                 {

@@ -338,11 +338,11 @@ namespace beltatro.Compare
 			string text = "导出模板_01_关键词";
 			string text2 = ".xls";
 			string path = "table";
-			if (!Directory.Exists(path))
-			{
-				Directory.CreateDirectory(path);
-			}
 			string text3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path, text + DateTime.Now.ToString("yyyyMMddHHmmss") + text2);
+			if (!Directory.Exists(Path.GetDirectoryName(text3)))
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(text3));
+			}
 			HSSFWorkbook hSSFWorkbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(text)));
 			ISheet sheet = hSSFWorkbook.GetSheet("数据");
 			// An empty table produces no file and returns "".
@@ -598,7 +598,7 @@ namespace beltatro.Compare
 			string text2 = writeexcelforcomparetext(dataTable);
 			if (!string.IsNullOrEmpty(text2))
 			{
-				Process.Start(text2);
+				Tools.Sytem.ShellOpen(text2);
 			}
 			else
 			{
@@ -784,7 +784,7 @@ namespace beltatro.Compare
 				string text6 = writeexcelforfindkeywords(dataTable);
 				if (!string.IsNullOrEmpty(text6))
 				{
-					Process.Start(text6);
+					Tools.Sytem.ShellOpen(text6);
 				}
 				else
 				{
@@ -818,7 +818,7 @@ namespace beltatro.Compare
 						string text2 = Path.Combine(text, "自定义词库.txt");
 						if (File.Exists(text2))
 						{
-							Process.Start(text2);
+							Tools.Sytem.ShellOpen(text2);
 							label_custom.Tag = text2;
 							return;
 						}
@@ -826,7 +826,7 @@ namespace beltatro.Compare
 						fileStream.Close();
 						if (File.Exists(text2))
 						{
-							Process.Start(text2);
+							Tools.Sytem.ShellOpen(text2);
 							label_custom.Tag = text2;
 							return;
 						}

@@ -1,5 +1,7 @@
 using System;
 using System.Text;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
@@ -191,6 +193,22 @@ namespace beltatro.Tools
                 { response.Close(); }
                 if (headerCollection != null)
                 { headerCollection.Clear(); }
+            }
+        }
+
+        /// <summary>
+        /// 用系统关联的程序打开文件或网址。Mono 6.8 的 Process.Start 不再把文档和网址交给 xdg-open，
+        /// 那时由这里交给它
+        /// </summary>
+        public static void ShellOpen(string path)
+        {
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Win32Exception)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
             }
         }
 

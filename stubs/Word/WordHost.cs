@@ -46,6 +46,7 @@ namespace WordStandIn
             Size = new Size(1280, 800);
             documentView.Dock = DockStyle.Fill;
             documentView.HideSelection = false;
+            documentView.WordWrap = false;
             documentView.Font = new Font(FontFamily.GenericSansSerif, 11F);
             documentView.TextChanged += DocumentView_TextChanged;
             ribbonView.Dock = DockStyle.Top;

@@ -2,12 +2,18 @@
 // Word; documents made with NPOI; dialogs answered as a person would; private controls reached.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using NPOI.XWPF.UserModel;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Writer;
 using WordStandIn;
 using Xunit;
 
@@ -30,6 +36,9 @@ namespace beltatro.Tests
 
         public static readonly string Dir = Path.Combine(Path.GetTempPath(), "beltatro-tests-" + Guid.NewGuid().ToString("N"));
 
+        /// <summary>The file in which the desktop's opener writes each file or address it opens.</summary>
+        public static readonly string Opened = Path.Combine(Dir, "opened.txt");
+
         public static WordHost Word
         {
             get
@@ -44,6 +53,18 @@ namespace beltatro.Tests
 
         private static void Start()
         {
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Dir).FullName);
+            // The desktop's file associations: .xls and .txt files and web addresses open with a
+            // program that writes down what it was given.
+            string opener = Path.Combine(Dir, "opener.sh");
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
+            Process.Start("chmod", "+x " + opener).WaitForExit();
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(Dir, "applications")).FullName, "opener.desktop"),
+                "[Desktop Entry]\nType=Application\nName=opener\nExec=" + opener + " %f\nMimeType=text/plain;application/vnd.ms-excel;\n");
+            File.WriteAllText(Path.Combine(Dir, "mimeapps.list"), "[Default Applications]\ntext/plain=opener.desktop\napplication/vnd.ms-excel=opener.desktop\n");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Dir);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Dir);
+            Environment.SetEnvironmentVariable("BROWSER", opener);
             string addIn = Path.Combine(Path.GetDirectoryName(typeof(Host).Assembly.Location), "beltatro.dll");
             string document = Docx("start.docx", "空白文档");
             var ready = new ManualResetEventSlim();
@@ -58,6 +79,16 @@ namespace beltatro.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.Wait();
+        }
+
+        /// <summary>Whether the desktop opened this file or address, within a few seconds.</summary>
+        public static bool WasOpened(string path)
+        {
+            for (int i = 0; i < 100; i++, Thread.Sleep(50))
+            {
+                if (File.Exists(Opened) && File.ReadAllLines(Opened).Contains(path)) return true;
+            }
+            return false;
         }
 
         public static void Close()
@@ -117,12 +148,39 @@ namespace beltatro.Tests
                 if (item is string text) run.SetText(text);
                 else
                 {
-                    var picture = (Tuple<PictureType, byte[]>)item;
+                    var picture = (Tuple<NPOI.XWPF.UserModel.PictureType, byte[]>)item;
                     run.AddPicture(new MemoryStream(picture.Item2), (int)picture.Item1, "picture", 360000, 360000);
                 }
             }
             using (FileStream stream = File.Create(path)) doc.Write(stream);
             return path;
+        }
+
+        /// <summary>Writes a one-page .pdf of these lines, in a font that holds Chinese.</summary>
+        public static string Pdf(string name, params string[] lines)
+        {
+            string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, name);
+            var builder = new PdfDocumentBuilder();
+            var font = builder.AddTrueTypeFont(File.ReadAllBytes("/usr/share/fonts/truetype/arphic-gbsn00lp/gbsn00lp.ttf"));
+            PdfPageBuilder page = builder.AddPage(PageSize.A4);
+            for (int i = 0; i < lines.Length; i++) page.AddText(lines[i], 12, new PdfPoint(40, 780 - 20 * i), font);
+            File.WriteAllBytes(path, builder.Build());
+            return path;
+        }
+
+        /// <summary>The rows of the sheet 数据 in the newest workbook of the add-in's table folder
+        /// whose name starts with template, its cells joined by " | "; the desktop opened it.</summary>
+        public static string[] Workbook(string template)
+        {
+            string newest = new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "table")).GetFiles(template + "*.xls")
+                .OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+            Assert.True(WasOpened(newest), newest + " was not opened");
+            using (FileStream stream = File.OpenRead(newest))
+            {
+                ISheet sheet = new HSSFWorkbook(stream).GetSheet("数据");
+                return Enumerable.Range(0, sheet.LastRowNum + 1)
+                    .Select(r => string.Join(" | ", sheet.GetRow(r).Cells.Select(c => c.ToString()))).ToArray();
+            }
         }
 
         /// <summary>Runs act on the UI thread. Each dialog that it opens is handed to answer (when

@@ -35,9 +35,10 @@ namespace beltatro.Tests
         }
 
         [Fact]
-        public void HelpPageFailureIsIgnored()
+        public void HelpPageOpensTheHelpAddress()
         {
             Host.Run(() => Host.Find<Button>(Host.Word, "帮助网页").PerformClick());
+            Assert.True(Host.WasOpened("https://help.example/softwareaccess/TextFind/help.cshtml"));
         }
     }
 }
