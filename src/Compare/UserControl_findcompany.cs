@@ -36,7 +36,8 @@ namespace beltatro.Compare
             List<string> suffixes = Resource_config.findcompany_公司后缀.Split(separator, StringSplitOptions.RemoveEmptyEntries)
                 .Select(x => x.Trim()).Where(x => x.Length > 0).OrderByDescending(x => x.Length).ToList();
             string[] excludes = Resource_config.findcompany_排除词语.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-            string pattern = @"[\u4e00-\u9fa5]+?(" + string.Join("|", suffixes.Select(Regex.Escape)) + ")";
+            // 后缀可以相连，如“集团有限公司”，取最后一个为分组
+            string pattern = @"[\u4e00-\u9fa5]+?(?:(" + string.Join("|", suffixes.Select(Regex.Escape)) + "))+";
             List<findresult> findresult = new List<findresult>();
             foreach (Match m in Regex.Matches(fullstring, pattern))
             {
