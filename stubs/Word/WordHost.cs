@@ -97,6 +97,8 @@ namespace WordStandIn
             Application.ActiveDocument = document;
             Text = Path.GetFileName(path) + " - Word";
             showingDocument = true;
+            // Mono's text box fails to paint a selection left past the end of a shorter text.
+            documentView.Select(0, 0);
             documentView.Text = document.Text.Replace('\r', '\n');
             showingDocument = false;
         }
