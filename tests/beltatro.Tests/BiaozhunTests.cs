@@ -81,6 +81,20 @@ namespace beltatro.Tests
         }
 
         [Fact]
+        public void AnUnknownCodeIsMatchedWithItsLettersConfused()
+        {
+            var pane = Host.Pane<UserControl_biaozhun>(Host.Docx("codes.docx", "楼面活荷载按CB 50009-2012取值。"));
+            Host.Run(() =>
+            {
+                Click(pane, "label_findcode");
+                Click(pane, "label_checkcodes");
+                Host.Field<RadioButton>(pane, "radioButton_nobody").Checked = true;
+                Click(pane, "label_edit");
+                Assert.Equal(new[] { "1,CB 50009-2012,未知,建议|GB50009-2012|建筑结构荷载规范|现行" }, Items(pane));
+            });
+        }
+
+        [Fact]
         public void AnUnsavedDocumentGivesTheMessage()
         {
             var pane = Host.Pane<UserControl_biaozhun>(Host.Docx("codes.docx", Text));

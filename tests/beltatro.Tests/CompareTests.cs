@@ -44,6 +44,32 @@ namespace beltatro.Tests
         }
 
         [Fact]
+        public void WithoutPdfsParagraphsTablesAndPicturesAreCompared()
+        {
+            var pane = Host.Pane<UserControl_compare>(Host.Docx("报告.docx", "空白"));
+            byte[] png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
+            var picture = System.Tuple.Create(NPOI.XWPF.UserModel.PictureType.PNG, png);
+            var files = new[]
+            {
+                Host.Docx("丁.docx", "屋面防水等级为一级。采用两道设防。", new[] { "部位", "做法" }, picture),
+                Host.Docx("戊.docx", "屋面防水等级为一级。采用两道设防。", "另有说明。", new[] { "部位", "做法" }, picture),
+            };
+            Host.Run(() =>
+            {
+                Host.Field<List<string>>(pane, "files").AddRange(files);
+                pane.SetListbox();
+                Host.MouseUp(Host.Field<Label>(pane, "lbtn_compara"));
+            });
+            Assert.Equal(new[]
+            {
+                "序号 | 文本A | 文本B | 内容",
+                "1 | 丁 | 戊 | 屋面防水等级为一级。采用两道设防。",
+                "2 | 丁 | 戊 | 《表格:部位做法:表格》",
+                "3 | 丁 | 戊 | 《图片:" + png.Length + ":图片》",
+            }, Host.Workbook("导出模板_02_查重"));
+        }
+
+        [Fact]
         public void KeywordSearchWritesDocumentListWordAndExcerpt()
         {
             var pane = PaneWithFiles();

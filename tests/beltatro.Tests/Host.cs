@@ -137,13 +137,20 @@ namespace beltatro.Tests
             });
         }
 
-        /// <summary>Writes a .docx of these paragraphs, with a picture for each (type, bytes).</summary>
+        /// <summary>Writes a .docx of these paragraphs, with a one-row table for each string[] and a
+        /// picture for each (type, bytes).</summary>
         public static string Docx(string name, params object[] content)
         {
             string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, name);
             var doc = new XWPFDocument();
             foreach (object item in content)
             {
+                if (item is string[] cells)
+                {
+                    XWPFTableRow row = doc.CreateTable(1, cells.Length).GetRow(0);
+                    for (int i = 0; i < cells.Length; i++) row.GetCell(i).SetText(cells[i]);
+                    continue;
+                }
                 XWPFRun run = doc.CreateParagraph().CreateRun();
                 if (item is string text) run.SetText(text);
                 else

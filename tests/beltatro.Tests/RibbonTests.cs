@@ -23,7 +23,7 @@ namespace beltatro.Tests
         public void TrialApplicationStoresTheReply()
         {
             string stored = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readsting.txt");
-            File.Delete(stored);
+            File.WriteAllLines(stored, new[] { "auth=旧的回复", "other=1" });
             var dialogs = Host.Dialogs(() => Host.Find<Button>(Host.Word, "申请试用").PerformClick(), dialog =>
             {
                 Host.Field<TextBox>(dialog, "tb_name").Text = "张三";
@@ -31,7 +31,10 @@ namespace beltatro.Tests
                 Host.Field<TextBox>(dialog, "tb_org").Text = "某设计院";
             });
             Assert.Equal(new[] { "申请试用" }, dialogs);
-            Assert.StartsWith("auth=申请失败：", File.ReadAllText(stored));
+            string[] lines = File.ReadAllLines(stored);
+            Assert.Equal("other=1", lines[0]);
+            Assert.StartsWith("auth=申请失败：", lines[1]);
+            Assert.Equal(2, lines.Length);
         }
 
         [Fact]
