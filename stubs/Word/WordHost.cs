@@ -114,7 +114,7 @@ namespace WordStandIn
         private void ShowTab(RibbonTab tab)
         {
             var page = new TabPage(tab.Label);
-            var groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+            var groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
             foreach (RibbonGroup group in tab.Groups)
             {
                 var box = new GroupBox { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
