@@ -29,6 +29,24 @@ namespace beltatro.Tests
         }
 
         [Fact]
+        public void APdfForcesSentencesAndClearingEmptiesTheListAndTheTxtFolder()
+        {
+            var pane = PaneWithFiles();
+            Host.Run(() =>
+            {
+                Assert.Equal(new[] { "甲.docx", "乙.docx", "丙.pdf" }, Host.Field<ListBox>(pane, "listBox1").Items.Cast<string>());
+                Assert.True(Host.Field<RadioButton>(pane, "radioButton_sen").Checked);
+                Assert.False(Host.Field<RadioButton>(pane, "radioButton_para").Enabled);
+                Host.MouseUp(Host.Field<Label>(pane, "lbtn_compara"));
+                Assert.NotEmpty(Directory.GetFiles("txt"));
+                Host.MouseUp(Host.Field<Label>(pane, "lbtn_clearfiles"));
+                Assert.Empty(Host.Field<ListBox>(pane, "listBox1").Items);
+                Assert.Equal("0", Host.Field<Label>(pane, "label_filecount").Text);
+                Assert.Empty(Directory.GetFiles("txt"));
+            });
+        }
+
+        [Fact]
         public void CompareWritesTheSharedLinesOfEachPair()
         {
             var pane = PaneWithFiles();
