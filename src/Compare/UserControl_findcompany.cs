@@ -35,7 +35,8 @@ namespace beltatro.Compare
             // 两个后缀都能结尾时先取长的，如“有限责任公司”先于“公司”
             List<string> suffixes = Resource_config.findcompany_公司后缀.Split(separator, StringSplitOptions.RemoveEmptyEntries)
                 .Select(x => x.Trim()).Where(x => x.Length > 0).OrderByDescending(x => x.Length).ToList();
-            string[] excludes = Resource_config.findcompany_排除词语.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+            List<string> excludes = Resource_config.findcompany_排除词语.Split(separator, StringSplitOptions.RemoveEmptyEntries)
+                .Select(x => x.Trim()).Where(x => x.Length > 0).ToList();
             // 后缀可以相连，如“集团有限公司”，取最后一个为分组
             string pattern = @"[\u4e00-\u9fa5]+?(?:(" + string.Join("|", suffixes.Select(Regex.Escape)) + "))+";
             List<findresult> findresult = new List<findresult>();
@@ -45,7 +46,7 @@ namespace beltatro.Compare
                 string prefix = m.Value.Substring(0, m.Value.Length - suffix.Length);
                 // “由甲建筑工程有限公司”从“由”之后算起，得“甲建筑工程有限公司”
                 int cut = 0;
-                foreach (string word in excludes.Select(x => x.Trim()).Where(x => x.Length > 0))
+                foreach (string word in excludes)
                 {
                     int at = prefix.LastIndexOf(word, StringComparison.Ordinal);
                     if (at >= 0) cut = Math.Max(cut, at + word.Length);
