@@ -119,7 +119,7 @@ namespace beltatro.Compare
             List<string> settinglist = new List<string>();
             // Each non-blank line of the settings box is one regular expression. Blank lines are
             // dropped.
-            settinglist = textBox_setting.Text.Replace("\n", "").Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            settinglist = textBox_setting.Text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             try
             {
                 //多级算法

@@ -53,10 +53,12 @@ namespace beltatro.Tests
         [Fact]
         public void ASavedListComesBackAfterARestart()
         {
+            // Two expressions, the first ended with Enter, which types "\n" alone under Mono.
+            const string Typed = @"\d+日历天" + "\n" + @"\d{4}年\d{1,2}月\d{1,2}日";
             var pane = Host.Pane<UserControl_finddate>(Host.Docx("dates.docx", Text));
             Host.Run(() =>
             {
-                Host.Field<TextBox>(pane, "textBox_setting").Text = @"\d+日历天";
+                Host.Field<TextBox>(pane, "textBox_setting").Text = Typed;
                 Host.MouseUp(Host.Field<Label>(pane, "save2"));
                 Host.MouseUp(Host.Field<Label>(pane, "read_default"));
                 Host.MouseUp(Host.Field<Label>(pane, "read2"));
@@ -64,7 +66,19 @@ namespace beltatro.Tests
             });
             Assert.Equal(2, Settings.Default.findate_checknumber);
             var reopened = Host.Pane<UserControl_finddate>(Host.Docx("dates.docx", Text));
-            Assert.Equal(@"\d+日历天", Host.Run(() => Host.Field<TextBox>(reopened, "textBox_setting").Text));
+            Assert.Equal(Typed, Host.Run(() => Host.Field<TextBox>(reopened, "textBox_setting").Text));
+            var items = Host.Run(() =>
+            {
+                Host.MouseUp(Host.Field<Label>(reopened, "label_findstart"));
+                return Host.Field<ListView>(reopened, "listView1").Items.Cast<ListViewItem>()
+                    .Select(i => i.Group.Header + " | " + i.Text).ToArray();
+            });
+            Assert.Equal(new[]
+            {
+                @"\d{4}年\d{1,2}月\d{1,2}日 | 1 2021年3月5日  2",
+                @"\d{4}年\d{1,2}月\d{1,2}日 | 2 2021年9月1日  1",
+                @"\d+日历天 | 1 180日历天  1",
+            }, items);
         }
 
         [Fact]
