@@ -80,15 +80,18 @@ namespace beltatro
             string text_result = activedoc.Content.Text;
 
             // The lazy prefix stops at the first suffix that completes, so "甲乙有限公司" matches whole.
-            // Since . also matches Word's \r paragraph marks, one match can span paragraphs.
-            string pattern = @"(.+?)(公司|有限公司|有限责任公司|勘察院|院)";
+            // The name is a run of Chinese characters, as in the pane's search, so a match stops at
+            // punctuation and at Word's \r paragraph marks.
+            string pattern = @"([\u4e00-\u9fa5]+?)(公司|有限公司|有限责任公司|勘察院|院)";
             Regex x = new Regex(pattern);
 
-            // This shows one message box per match.
+            // One message box lists every match, a line each.
+            string found = "";
             foreach (Match i in x.Matches(text_result))
             {
-                MessageBox.Show(i.Value);
+                found += i.Value + "\r\n";
             }
+            if (found != "") MessageBox.Show(found);
         }
 
 

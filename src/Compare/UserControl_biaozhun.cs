@@ -32,6 +32,8 @@ namespace beltatro.Compare
         private string openfilepath1 = "";
         private string openfilepath2 = "";
         private string openfolderpath = "";
+        // One tooltip serves every hover, so blanking it in the other views clears the text shown.
+        private ToolTip tip = new ToolTip();
         ResourceManager man = new ResourceManager(typeof(Resource_config));
         bool havepdf = false;
         List<string> files = new List<string>();
@@ -420,9 +422,9 @@ namespace beltatro.Compare
                     // The key s keeps the document's spelling, so status entries start with the
                     // text found in the document.
                     string oldText = GetReplaceCodeString(s, false);
-                    // Matches the code, up to six trailing characters, a tab, then the rest of the
-                    // line. The last tab field is taken as the status.
-                    string rex = oldText + @".{0,6}\t.{1,500}\n";
+                    // Matches the code as literal text, up to six trailing characters, a tab, then
+                    // the rest of the line. The last tab field is taken as the status.
+                    string rex = Regex.Escape(oldText) + @".{0,6}\t.{1,500}\n";
                     MatchCollection mc = Regex.Matches(raw, rex);
                     if (mc.Count > 0)
                     {
@@ -784,7 +786,6 @@ namespace beltatro.Compare
                 var item = e.Item;
                 if (item != null)
                 {
-                    var tip = new ToolTip();
                     tip.AutomaticDelay = 0;
                     tip.InitialDelay = 0; 
                     tip.ReshowDelay = 0;
@@ -795,7 +796,6 @@ namespace beltatro.Compare
                 }
             }else
             {
-                var tip = new ToolTip();
                 foreach(ListViewItem l in listView1.Items)
                     tip.SetToolTip(listView1, "");
             }

@@ -159,6 +159,7 @@ namespace beltatro.Compare
 			{
 				// An unreadable document yields "". The compare loop skips it through File.Exists,
 				// and the keyword search reports it as a failed conversion.
+				fileStream.Close();
 				return "";
 			}
 			string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, outpath);

@@ -48,10 +48,12 @@ namespace beltatro.Compare
                     { "九", "9" },
                     { "十", "10" }};
 
-                // Each numeral is replaced on its own, so "十二" becomes "102" and "二十" becomes
-                // "210", not 12 and 20; 百, 千, 万 and 亿 are unmapped and are dropped by the next
-                // step.
-                sortstring_number = Regex.Replace(matchvalue, @"(一|二|三|四|五|六|七|八|九|十)", match => chineseToDigits[match.Value]);
+                // A 十 with the numerals around it becomes two digits first, so "十二", "二十" and
+                // "二十一" give 12, 20 and 21; the other numerals are then replaced one by one. 百,
+                // 千, 万 and 亿 are unmapped and are dropped by the next step.
+                sortstring_number = Regex.Replace(matchvalue, @"([一二三四五六七八九]?)十([一二三四五六七八九]?)", match =>
+                    (match.Groups[1].Value == "" ? "1" : chineseToDigits[match.Groups[1].Value]) + (match.Groups[2].Value == "" ? "0" : chineseToDigits[match.Groups[2].Value]));
+                sortstring_number = Regex.Replace(sortstring_number, @"(一|二|三|四|五|六|七|八|九|十)", match => chineseToDigits[match.Value]);
             sortstring_number= Regex.Replace(sortstring_number, @"\D+", "");
              if (string.IsNullOrEmpty(sortstring_type))
                 sortstring_type = matchvalue;

@@ -81,6 +81,18 @@ namespace beltatro.Tests
         }
 
         [Fact]
+        public void ACodeHoldingABracketIsLookedUpAsText()
+        {
+            var pane = Host.Pane<UserControl_biaozhun>(Host.Docx("codes.docx", "预制(PC)构件按JGJ 1-2014生产，荷载按GB 50009-2012取值。"));
+            Host.Run(() =>
+            {
+                Click(pane, "label_findcode");
+                Click(pane, "label_checkcodes");
+                Assert.Equal(new[] { "1,GB 50009-2012,现行", "2,PC)构件按JGJ 1-2014,未知" }, Items(pane));
+            });
+        }
+
+        [Fact]
         public void AnUnknownCodeIsMatchedWithItsLettersConfused()
         {
             var pane = Host.Pane<UserControl_biaozhun>(Host.Docx("codes.docx", "楼面活荷载按CB 50009-2012取值。"));

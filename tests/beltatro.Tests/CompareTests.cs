@@ -92,6 +92,9 @@ namespace beltatro.Tests
         {
             var pane = PaneWithFiles();
             string custom = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "custom", "自定义词库.txt");
+            // The export makes its folder under the add-in's folder, which is not the current one.
+            string table = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "table");
+            if (Directory.Exists(table)) Directory.Delete(table, true);
             Host.Run(() =>
             {
                 Host.MouseUp(Host.Field<Label>(pane, "label_custom"));
