@@ -233,7 +233,7 @@ namespace beltatro
             // 
             this.btn_doctool_findcompany.Label = "查找机构";
             this.btn_doctool_findcompany.Name = "btn_doctool_findcompany";
-            this.btn_doctool_findcompany.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.button2_Click);
+            this.btn_doctool_findcompany.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btn_doctool_findcompany_Click);
             // 
             // btn_doctool_findadress
             // 

@@ -48,7 +48,7 @@ namespace beltatro
         private void btn_comparenew_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_compare(), "文本对比", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_compare(), "文本对比", 330, true);
         }
         /// <summary>
         /// This is set only in Ribbon_main_Load, so a successful registration takes effect only
@@ -71,10 +71,10 @@ namespace beltatro
         }
 
         //查找机构
-        private void button2_Click(object sender, RibbonControlEventArgs e)
+        private void btn_doctool_findcompany_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_findcompany(), "查找机构", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_findcompany(), "查找机构", 330, true);
             Document activedoc = app.ActiveDocument;
 
             string text_result = activedoc.Content.Text;
@@ -115,19 +115,19 @@ namespace beltatro
         private void btn_doctool_findadress_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_compare(), "关键词查找", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_compare(), "关键词查找", 330, true);
         }
 
         private void btn_picture_allpic_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_allpicture(), "文档图片", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_allpicture(), "文档图片", 330, true);
         }
 
         private void btn_doctool_findadress_Click_1(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_findadress(), "查找地名", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_findadress(), "查找地名", 330, true);
         }
         //--------------------试用
         private void button_getcpudisk_Click(object sender, RibbonControlEventArgs e)
@@ -154,7 +154,7 @@ namespace beltatro
         private void btn_biaozhun_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_biaozhun(), "标准查询", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_biaozhun(), "标准查询", 330, true);
         }
 
         private void button10_Click(object sender, RibbonControlEventArgs e)
@@ -176,7 +176,7 @@ namespace beltatro
         private void btn_doctool_finddate_Click(object sender, RibbonControlEventArgs e)
         {
             if (!auth) return;
-            ToolsIn.ShowTaskPlan(new UserControl_finddate(), "查找工期相关", 330, true);
+            ToolsIn.ShowTaskPane(new UserControl_finddate(), "查找工期相关", 330, true);
         }
         System.Resources.ResourceManager man = new System.Resources.ResourceManager(typeof(Resource_config));
     }
@@ -185,7 +185,7 @@ namespace beltatro
         /// <summary>
         /// Returns the first pane with the exact title, or null when none matches.
         /// </summary>
-        public static Microsoft.Office.Tools.CustomTaskPane GetTaskPlan(string title)
+        public static Microsoft.Office.Tools.CustomTaskPane GetTaskPane(string title)
         {
             for (int i = 0; i < Globals.ThisAddIn.CustomTaskPanes.Count; i++)
             {
@@ -197,7 +197,7 @@ namespace beltatro
             return null;
         }
 
-        public static void ShowTaskPlan(UserControl userControl, string title, int width = 330, bool visible = true)
+        public static void ShowTaskPane(UserControl userControl, string title, int width = 330, bool visible = true)
         {
             // The count before Add is the index the new pane gets, since Add appends. Each call
             // adds another pane even when one with the same title is open.

@@ -122,7 +122,7 @@ namespace beltatro.Tests
             return Run(() =>
             {
                 var pane = new T();
-                ToolsIn.ShowTaskPlan(pane, typeof(T).Name, 330, true);
+                ToolsIn.ShowTaskPane(pane, typeof(T).Name, 330, true);
                 return pane;
             });
         }
