@@ -125,7 +125,7 @@ namespace beltatro.Compare
 			// All built-in lists start checked.
 			for (int i = 0; i < checkedListBox_keywordfiles.Items.Count; i++)
 			{
-				checkedListBox_keywordfiles.SetItemChecked(i, value: true);
+				checkedListBox_keywordfiles.SetItemChecked(i, true);
 			}
 			app = Globals.ThisAddIn.Application;
 		}
@@ -139,21 +139,21 @@ namespace beltatro.Compare
 			// A single PDF anywhere in the batch forces sentence splitting here too. Pdf2txt
 			// always splits on '。', and lines are later matched whole, so every file has to be cut
 			// into the same unit.
-			bool flag = false;
+			bool batchHasPdf = false;
 			foreach (string file in files)
 			{
 				if (Path.GetExtension(file).ToLower() == ".pdf")
 				{
-					flag = true;
+					batchHasPdf = true;
 					break;
 				}
 			}
 			// FileShare.ReadWrite lets a document that is open in Word still be read.
 			FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-			XWPFDocument xWPFDocument;
+			XWPFDocument document;
 			try
 			{
-				xWPFDocument = new XWPFDocument(fileStream);
+				document = new XWPFDocument(fileStream);
 			}
 			catch
 			{
@@ -162,62 +162,62 @@ namespace beltatro.Compare
 				fileStream.Close();
 				return "";
 			}
-			string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, outpath);
-			string path3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, outpath, Path.GetFileNameWithoutExtension(path) + ".txt");
-			if (!Directory.Exists(path2))
+			string txtFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, outpath);
+			string txtPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, outpath, Path.GetFileNameWithoutExtension(path) + ".txt");
+			if (!Directory.Exists(txtFolder))
 			{
-				Directory.CreateDirectory(path2);
+				Directory.CreateDirectory(txtFolder);
 			}
-			if (File.Exists(path3))
+			if (File.Exists(txtPath))
 			{
-				File.Delete(path3);
+				File.Delete(txtPath);
 			}
-			FileStream stream = new FileStream(path3, FileMode.Create, FileAccess.Write);
+			FileStream stream = new FileStream(txtPath, FileMode.Create, FileAccess.Write);
 			// StreamWriter writes UTF-8, matching the Encoding.UTF8 used to read these files back.
 			StreamWriter streamWriter = new StreamWriter(stream);
-			IList<XWPFParagraph> paragraphs = xWPFDocument.Paragraphs;
-			foreach (XWPFParagraph item in paragraphs)
+			IList<XWPFParagraph> paragraphs = document.Paragraphs;
+			foreach (XWPFParagraph paragraph in paragraphs)
 			{
-				if (radioButton_sen.Checked | flag)
+				if (radioButton_sen.Checked | batchHasPdf)
 				{
 					// The split drops the '。' itself, so lines carry no terminator and the minimum
 					// length counts only the sentence text.
-					string[] array = item.ParagraphText.Split('。');
-					foreach (string value in array)
+					string[] sentences = paragraph.ParagraphText.Split('。');
+					foreach (string sentence in sentences)
 					{
-						streamWriter.WriteLine(value);
+						streamWriter.WriteLine(sentence);
 					}
 				}
 				else if (radioButton_para.Checked)
 				{
-					streamWriter.WriteLine(item.ParagraphText);
+					streamWriter.WriteLine(paragraph.ParagraphText);
 				}
 			}
 			if (checkBox_table.Checked)
 			{
-				IList<XWPFTable> tables = xWPFDocument.Tables;
-				foreach (XWPFTable item2 in tables)
+				IList<XWPFTable> tables = document.Tables;
+				foreach (XWPFTable table in tables)
 				{
 					// Newlines are removed so that a whole table becomes one line. Two tables only
 					// count as repeated when their full text is identical.
-					streamWriter.WriteLine("《表格:" + item2.Text.Replace("\n", "") + ":表格》");
+					streamWriter.WriteLine("《表格:" + table.Text.Replace("\n", "") + ":表格》");
 				}
 			}
 			if (checkBox_picture.Checked)
 			{
-				IList<XWPFPictureData> allPictures = xWPFDocument.AllPictures;
-				foreach (XWPFPictureData item3 in allPictures)
+				IList<XWPFPictureData> allPictures = document.AllPictures;
+				foreach (XWPFPictureData picture in allPictures)
 				{
 					// Only the image byte length is written, so two pictures match when their
 					// sizes are equal. With the default minimum of 5, every picture line
 					// qualifies, since the markers alone are 8 characters.
-					streamWriter.WriteLine("《图片:" + item3.Data.Length.ToString() + ":图片》");
+					streamWriter.WriteLine("《图片:" + picture.Data.Length.ToString() + ":图片》");
 				}
 			}
 			streamWriter.Close();
 			stream.Close();
 			fileStream.Close();
-			return path3;
+			return txtPath;
 		}
 
 		/// <summary>
@@ -240,12 +240,12 @@ namespace beltatro.Compare
 				}
 			}
 			pdfReader.Close();
-			string text2 = outpath + "/" + Path.GetFileNameWithoutExtension(path) + ".txt";
-			if (File.Exists(text2))
+			string txtPath = outpath + "/" + Path.GetFileNameWithoutExtension(path) + ".txt";
+			if (File.Exists(txtPath))
 			{
-				File.Delete(text2);
+				File.Delete(txtPath);
 			}
-			FileStream stream = new FileStream(text2, FileMode.Create, FileAccess.Write);
+			FileStream stream = new FileStream(txtPath, FileMode.Create, FileAccess.Write);
 			StreamWriter streamWriter = new StreamWriter(stream);
 			// All line breaks, spaces and tabs are stripped so that layout breaks inside a page
 			// cannot cut a sentence. The text is then split only on '。'. This is why paragraph
@@ -254,14 +254,14 @@ namespace beltatro.Compare
 			text = text.Replace("\n", "");
 			text = text.Replace(" ", "");
 			text = text.Replace("\t", "");
-			string[] array = text.Split('。');
-			foreach (string value in array)
+			string[] sentences = text.Split('。');
+			foreach (string sentence in sentences)
 			{
-				streamWriter.WriteLine(value);
+				streamWriter.WriteLine(sentence);
 			}
 			streamWriter.Close();
 			stream.Close();
-			return text2;
+			return txtPath;
 		}
 
 		public void SetListbox()
@@ -298,54 +298,51 @@ namespace beltatro.Compare
 
 		public string writeexcelforcomparetext(DataTable dtcom)
 		{
-			string text = "导出模板_02_查重";
-			string text2 = ".xls";
-			string path = "table";
+			string templateName = "导出模板_02_查重";
+			string extension = ".xls";
+			string folder = "table";
 			// The file name carries a timestamp to the second, so each export gets its own file.
-			string text3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path, text + DateTime.Now.ToString("yyyyMMddHHmmss") + text2);
-			if (!Directory.Exists(Path.GetDirectoryName(text3)))
+			string xlsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, templateName + DateTime.Now.ToString("yyyyMMddHHmmss") + extension);
+			if (!Directory.Exists(Path.GetDirectoryName(xlsPath)))
 			{
-				Directory.CreateDirectory(Path.GetDirectoryName(text3));
+				Directory.CreateDirectory(Path.GetDirectoryName(xlsPath));
 			}
 			// The template workbook is a byte-array resource stored under the same name as the
 			// output prefix. Data starts at row 1, below the template's header row.
-			HSSFWorkbook hSSFWorkbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(text)));
-			ISheet sheet = hSSFWorkbook.GetSheet("数据");
+			HSSFWorkbook workbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(templateName)));
+			ISheet sheet = workbook.GetSheet("数据");
 			for (int i = 0; i < dtcom.Rows.Count; i++)
 			{
 				NPOI.SS.UserModel.IRow row = sheet.CreateRow(i + 1);
-				NPOI.SS.UserModel.ICell cell = row.CreateCell(0);
-				NPOI.SS.UserModel.ICell cell2 = row.CreateCell(1);
-				NPOI.SS.UserModel.ICell cell3 = row.CreateCell(2);
-				NPOI.SS.UserModel.ICell cell4 = row.CreateCell(3);
+				NPOI.SS.UserModel.ICell cellNumber = row.CreateCell(0);
+				NPOI.SS.UserModel.ICell cellTextA = row.CreateCell(1);
+				NPOI.SS.UserModel.ICell cellTextB = row.CreateCell(2);
+				NPOI.SS.UserModel.ICell cellContent = row.CreateCell(3);
 				// The first column is renumbered from 1 here; the 序号 value in the table is not
 				// used.
-				cell.SetCellValue(i + 1);
-				cell2.SetCellValue(dtcom.Rows[i][1].ToString());
-				cell3.SetCellValue(dtcom.Rows[i][2].ToString());
-				cell4.SetCellValue(dtcom.Rows[i][3].ToString());
+				cellNumber.SetCellValue(i + 1);
+				cellTextA.SetCellValue(dtcom.Rows[i][1].ToString());
+				cellTextB.SetCellValue(dtcom.Rows[i][2].ToString());
+				cellContent.SetCellValue(dtcom.Rows[i][3].ToString());
 			}
-			MemoryStream memoryStream = new MemoryStream();
-			hSSFWorkbook.Write(memoryStream);
-			byte[] buffer = memoryStream.ToArray();
-			FileStream fileStream = File.Create(text3);
-			hSSFWorkbook.Write(fileStream);
+			FileStream fileStream = File.Create(xlsPath);
+			workbook.Write(fileStream);
 			fileStream.Close();
-			return text3;
+			return xlsPath;
 		}
 
 		public string writeexcelforfindkeywords(DataTable dt)
 		{
-			string text = "导出模板_01_关键词";
-			string text2 = ".xls";
-			string path = "table";
-			string text3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path, text + DateTime.Now.ToString("yyyyMMddHHmmss") + text2);
-			if (!Directory.Exists(Path.GetDirectoryName(text3)))
+			string templateName = "导出模板_01_关键词";
+			string extension = ".xls";
+			string folder = "table";
+			string xlsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, templateName + DateTime.Now.ToString("yyyyMMddHHmmss") + extension);
+			if (!Directory.Exists(Path.GetDirectoryName(xlsPath)))
 			{
-				Directory.CreateDirectory(Path.GetDirectoryName(text3));
+				Directory.CreateDirectory(Path.GetDirectoryName(xlsPath));
 			}
-			HSSFWorkbook hSSFWorkbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(text)));
-			ISheet sheet = hSSFWorkbook.GetSheet("数据");
+			HSSFWorkbook workbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(templateName)));
+			ISheet sheet = workbook.GetSheet("数据");
 			// An empty table produces no file and returns "".
 			if (dt.Rows.Count < 1)
 			{
@@ -354,24 +351,21 @@ namespace beltatro.Compare
 			for (int i = 0; i < dt.Rows.Count; i++)
 			{
 				NPOI.SS.UserModel.IRow row = sheet.CreateRow(i + 1);
-				NPOI.SS.UserModel.ICell cell = row.CreateCell(0);
-				NPOI.SS.UserModel.ICell cell2 = row.CreateCell(1);
-				NPOI.SS.UserModel.ICell cell3 = row.CreateCell(2);
-				NPOI.SS.UserModel.ICell cell4 = row.CreateCell(3);
-				NPOI.SS.UserModel.ICell cell5 = row.CreateCell(4);
-				cell.SetCellValue(Convert.ToInt32(dt.Rows[i][0]));
-				cell2.SetCellValue(dt.Rows[i][1].ToString());
-				cell3.SetCellValue(dt.Rows[i][2].ToString());
-				cell4.SetCellValue(dt.Rows[i][3].ToString());
-				cell5.SetCellValue(dt.Rows[i][4].ToString());
+				NPOI.SS.UserModel.ICell cellNumber = row.CreateCell(0);
+				NPOI.SS.UserModel.ICell cellDocument = row.CreateCell(1);
+				NPOI.SS.UserModel.ICell cellCategory = row.CreateCell(2);
+				NPOI.SS.UserModel.ICell cellKeyword = row.CreateCell(3);
+				NPOI.SS.UserModel.ICell cellExcerpt = row.CreateCell(4);
+				cellNumber.SetCellValue(Convert.ToInt32(dt.Rows[i][0]));
+				cellDocument.SetCellValue(dt.Rows[i][1].ToString());
+				cellCategory.SetCellValue(dt.Rows[i][2].ToString());
+				cellKeyword.SetCellValue(dt.Rows[i][3].ToString());
+				cellExcerpt.SetCellValue(dt.Rows[i][4].ToString());
 			}
-			MemoryStream memoryStream = new MemoryStream();
-			hSSFWorkbook.Write(memoryStream);
-			byte[] buffer = memoryStream.ToArray();
-			FileStream fileStream = File.Create(text3);
-			hSSFWorkbook.Write(fileStream);
+			FileStream fileStream = File.Create(xlsPath);
+			workbook.Write(fileStream);
 			fileStream.Close();
-			return text3;
+			return xlsPath;
 		}
 
 		private void lbtn_addfolder_MouseUp(object sender, MouseEventArgs e)
@@ -433,14 +427,14 @@ namespace beltatro.Compare
 					openFileDialog1.InitialDirectory = Path.GetDirectoryName(openFileDialog1.FileName);
 				}
 				string[] fileNames = openFileDialog1.FileNames;
-				foreach (string text in fileNames)
+				foreach (string fileName in fileNames)
 				{
-					FileInfo fileInfo = new FileInfo(text);
-					if ((Path.GetExtension(text).ToLower() == ".docx" || Path.GetExtension(text).ToLower() == ".pdf") && (fileInfo.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden && !fileInfo.Name.StartsWith("~$"))
+					FileInfo fileInfo = new FileInfo(fileName);
+					if ((Path.GetExtension(fileName).ToLower() == ".docx" || Path.GetExtension(fileName).ToLower() == ".pdf") && (fileInfo.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden && !fileInfo.Name.StartsWith("~$"))
 					{
-						if (File.Exists(text))
+						if (File.Exists(fileName))
 						{
-							files.Add(text);
+							files.Add(fileName);
 						}
 						label_filecount.Text = files.Count.ToString();
 					}
@@ -505,7 +499,7 @@ namespace beltatro.Compare
 			// Every run converts the files again with the current sentence/paragraph, table and
 			// picture settings.
 			filetxt.Clear();
-			int num = 1;
+			int converted = 1;
 			string outpath = "txt";
 			foreach (string file in files)
 			{
@@ -513,29 +507,29 @@ namespace beltatro.Compare
 				if (File.Exists(file) && Path.GetExtension(file).ToLower() == ".docx")
 				{
 					filetxt.Add(Docx2txt(file, outpath));
-					label_totxt.Text = num + "/" + files.Count;
-					num++;
+					label_totxt.Text = converted + "/" + files.Count;
+					converted++;
 				}
 				if (File.Exists(file) && Path.GetExtension(file).ToLower() == ".pdf")
 				{
 					filetxt.Add(Pdf2txt(file, outpath));
-					label_totxt.Text = num + "/" + files.Count;
-					num++;
+					label_totxt.Text = converted + "/" + files.Count;
+					converted++;
 				}
 			}
-			List<string> list = new List<string>();
-			List<string> list2 = new List<string>();
+			List<string> linesA = new List<string>();
 			string[] separator = new string[2]
 			{
 				"\r\n",
 				"\n"
 			};
-			int num2 = 0;
-			int num3 = 0;
-			// num2 ends as the number of unordered pairs, n(n-1)/2. For 4 files that is 1+2+3 = 6.
+			int pairCount = 0;
+			int pairsDone = 0;
+			// pairCount ends as the number of unordered pairs, n(n-1)/2. For 4 files that is
+			// 1+2+3 = 6.
 			for (int i = 1; i < filetxt.Count; i++)
 			{
-				num2 += i;
+				pairCount += i;
 			}
 			// Each pair (j, k) with j < k is compared once. The last file has no later partner, so
 			// the outer loop stops one short.
@@ -546,60 +540,53 @@ namespace beltatro.Compare
 					continue;
 				}
 				Update();
-				string text = File.ReadAllText(filetxt[j], Encoding.UTF8);
-				byte[] bytes = Encoding.UTF8.GetBytes(text);
-				text = Encoding.UTF8.GetString(bytes);
-				list2 = new List<string>(text.Split(separator, StringSplitOptions.RemoveEmptyEntries));
+				string fileText = File.ReadAllText(filetxt[j], Encoding.UTF8);
 				// Two full-width spaces (a common paragraph indent), tabs and half-width spaces
 				// are removed so that spacing differences do not block a match. A single
 				// full-width space is kept.
-				text = text.Replace("　　", "");
-				text = text.Replace("\t", "");
-				text = text.Replace(" ", "");
-				list = new List<string>(text.Split(separator, StringSplitOptions.RemoveEmptyEntries));
-				List<string> list3 = new List<string>();
-				List<string> list4 = new List<string>();
+				fileText = fileText.Replace("　　", "");
+				fileText = fileText.Replace("\t", "");
+				fileText = fileText.Replace(" ", "");
+				linesA = new List<string>(fileText.Split(separator, StringSplitOptions.RemoveEmptyEntries));
+				List<string> linesB = new List<string>();
 				for (int k = j + 1; k < filetxt.Count; k++)
 				{
-					num3++;
-					label_compare.Text = num3 + "/" + num2;
+					pairsDone++;
+					label_compare.Text = pairsDone + "/" + pairCount;
 					Update();
 					if (!File.Exists(filetxt[k]))
 					{
 						continue;
 					}
-					text = File.ReadAllText(filetxt[k], Encoding.UTF8);
-					bytes = Encoding.UTF8.GetBytes(text);
-					text = Encoding.UTF8.GetString(bytes);
-					list4 = new List<string>(text.Split(separator, StringSplitOptions.RemoveEmptyEntries));
-					text = text.Replace("　　", "");
-					text = text.Replace("\t", "");
-					text = text.Replace(" ", "");
-					list3 = new List<string>(text.Split(separator, StringSplitOptions.RemoveEmptyEntries));
+					fileText = File.ReadAllText(filetxt[k], Encoding.UTF8);
+					fileText = fileText.Replace("　　", "");
+					fileText = fileText.Replace("\t", "");
+					fileText = fileText.Replace(" ", "");
+					linesB = new List<string>(fileText.Split(separator, StringSplitOptions.RemoveEmptyEntries));
 					// Intersect compares whole lines. It yields each distinct shared line once per
 					// pair, however often it repeats, in the order it first appears in file j.
-					List<string> list5 = list.Intersect(list3).ToList();
-					foreach (string item in list5)
+					List<string> sharedLines = linesA.Intersect(linesB).ToList();
+					foreach (string line in sharedLines)
 					{
 						// Length is counted after spaces were removed. The control's minimum is 5.
-						if ((decimal)item.Length >= numericUpDown_comparenumber.Value)
+						if (line.Length >= numericUpDown_comparenumber.Value)
 						{
 							DataRow dataRow = dataTable.NewRow();
 							// Set before the insert, so this number starts at 0.
 							dataRow["序号"] = dataTable.Rows.Count;
 							dataRow["文本A"] = Path.GetFileNameWithoutExtension(filetxt[j]);
 							dataRow["文本B"] = Path.GetFileNameWithoutExtension(filetxt[k]);
-							dataRow["内容"] = item;
+							dataRow["内容"] = line;
 							dataTable.Rows.InsertAt(dataRow, dataTable.Rows.Count);
 							label_comparenum.Text = dataTable.Rows.Count.ToString();
 						}
 					}
 				}
 			}
-			string text2 = writeexcelforcomparetext(dataTable);
-			if (!string.IsNullOrEmpty(text2))
+			string xlsPath = writeexcelforcomparetext(dataTable);
+			if (!string.IsNullOrEmpty(xlsPath))
 			{
-				Tools.Sytem.ShellOpen(text2);
+				Tools.Sytem.ShellOpen(xlsPath);
 			}
 			else
 			{
@@ -615,7 +602,7 @@ namespace beltatro.Compare
 		{
 			for (int i = 0; i < checkedListBox_keywordfiles.Items.Count; i++)
 			{
-				checkedListBox_keywordfiles.SetItemChecked(i, value: true);
+				checkedListBox_keywordfiles.SetItemChecked(i, true);
 			}
 			Update();
 		}
@@ -624,7 +611,7 @@ namespace beltatro.Compare
 		{
 			for (int i = 0; i < checkedListBox_keywordfiles.Items.Count; i++)
 			{
-				checkedListBox_keywordfiles.SetItemChecked(i, value: false);
+				checkedListBox_keywordfiles.SetItemChecked(i, false);
 			}
 			Update();
 		}
@@ -637,7 +624,6 @@ namespace beltatro.Compare
 				MessageBox.Show("本工具业余之作，为保证数据安全，不支持操作未保存文件，请保存后操作！", "当前文件未保存", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			int count = checkedListBox_keywordfiles.CheckedItems.Count;
 			if (checkedListBox_keywordfiles.CheckedItems.Count <= 0)
 			{
 				MessageBox.Show("请勾选要查找的关键词文件", "错误", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -658,32 +644,31 @@ namespace beltatro.Compare
 			lbtn_findkeyword.Enabled = false;
 			label_findkeyword.Text = "0/0";
 			label_finkeywordnum.Text = "0";
-			Dictionary<string, List<string>> dictionary = new Dictionary<string, List<string>>();
-			List<List<string>> list = new List<List<string>>();
+			Dictionary<string, List<string>> keywordLists = new Dictionary<string, List<string>>();
 			for (int i = 0; i < checkedListBox_keywordfiles.CheckedItems.Count; i++)
 			{
 				// Each built-in list is a string resource named exactly as the list item, with one
 				// keyword per line and blank lines dropped.
-				string @string = man.GetString(checkedListBox_keywordfiles.CheckedItems[i].ToString());
+				string listText = man.GetString(checkedListBox_keywordfiles.CheckedItems[i].ToString());
 				string[] separator = new string[2]
 				{
 					"\r\n",
 					"\n"
 				};
-				dictionary.Add(checkedListBox_keywordfiles.CheckedItems[i].ToString(), @string.Split(separator, StringSplitOptions.RemoveEmptyEntries).ToList());
+				keywordLists.Add(checkedListBox_keywordfiles.CheckedItems[i].ToString(), listText.Split(separator, StringSplitOptions.RemoveEmptyEntries).ToList());
 			}
 			// Tag is set only by the edit-custom-list button, so the custom list is included only
 			// after that button has been clicked in this session.
 			if (label_custom.Tag != null && !string.IsNullOrEmpty(label_custom.Tag.ToString()) && File.Exists(label_custom.Tag.ToString()))
 			{
-				string text = File.ReadAllText(label_custom.Tag.ToString());
+				string customText = File.ReadAllText(label_custom.Tag.ToString());
 				string[] separator2 = new string[2]
 				{
 					"\r\n",
 					"\n"
 				};
 				// The key is the file name without extension, and it becomes the category column.
-				dictionary.Add(Path.GetFileNameWithoutExtension(label_custom.Tag.ToString()), text.Split(separator2, StringSplitOptions.RemoveEmptyEntries).ToList());
+				keywordLists.Add(Path.GetFileNameWithoutExtension(label_custom.Tag.ToString()), customText.Split(separator2, StringSplitOptions.RemoveEmptyEntries).ToList());
 			}
 			DataTable dataTable = new DataTable();
 			dataTable.Columns.Add("序号", typeof(string));
@@ -691,79 +676,78 @@ namespace beltatro.Compare
 			dataTable.Columns.Add("类别", typeof(string));
 			dataTable.Columns.Add("关键词", typeof(string));
 			dataTable.Columns.Add("摘要", typeof(string));
-			int num = 0;
-			// The progress total is documents times selected lists. num3 numbers hits across all
-			// documents, starting at 1.
-			int num2 = files.Count * dictionary.Count;
-			int num3 = 0;
+			int listsDone = 0;
+			// The progress total is documents times selected lists. hitCount numbers hits across
+			// all documents, starting at 1.
+			int progressTotal = files.Count * keywordLists.Count;
+			int hitCount = 0;
 			foreach (string file in files)
 			{
 				string outpath = "txt";
 				if (File.Exists(file))
 				{
-					string text2 = Path.GetExtension(file).ToLower();
-					string text3 = "";
-					if (text2 == ".docx")
+					string extension = Path.GetExtension(file).ToLower();
+					string txtPath = "";
+					if (extension == ".docx")
 					{
-						text3 = Docx2txt(file, outpath);
+						txtPath = Docx2txt(file, outpath);
 					}
-					if (text2 == ".pdf")
+					if (extension == ".pdf")
 					{
-						text3 = Pdf2txt(file, outpath);
+						txtPath = Pdf2txt(file, outpath);
 					}
-					if (File.Exists(text3))
+					if (File.Exists(txtPath))
 					{
-						string text4 = File.ReadAllText(text3, Encoding.UTF8);
+						string docText = File.ReadAllText(txtPath, Encoding.UTF8);
 						// Line ends become '#' so they stay visible in the excerpt. Because spaces
 						// are also removed, a keyword that itself contains a space cannot match.
-						text4 = text4.Replace("\r\n", "#");
-						text4 = text4.Replace(" ", "");
-						foreach (string key in dictionary.Keys)
+						docText = docText.Replace("\r\n", "#");
+						docText = docText.Replace(" ", "");
+						foreach (string key in keywordLists.Keys)
 						{
-							num++;
-							label_findkeyword.Text = num + "/" + num2;
+							listsDone++;
+							label_findkeyword.Text = listsDone + "/" + progressTotal;
 							Update();
-							List<string> value = new List<string>();
-							dictionary.TryGetValue(key, out value);
-							foreach (string item in value)
+							keywordLists.TryGetValue(key, out List<string> keywords);
+							foreach (string keyword in keywords)
 							{
-								if (!text4.Contains(item))
+								if (!docText.Contains(keyword))
 								{
 									continue;
 								}
-								int num4 = 0;
+								int hitIndex = 0;
 								// At most 10000 hits are recorded for one keyword in one document.
 								for (int j = 0; j < 10000; j++)
 								{
-									num4 = text4.IndexOf(item, num4);
-									if (num4 == -1)
+									hitIndex = docText.IndexOf(keyword, hitIndex);
+									if (hitIndex == -1)
 									{
 										break;
 									}
-									num3++;
+									hitCount++;
 									// The excerpt takes up to 25 characters on either side of the
 									// hit, clamped to the text. Example: a 2-character hit at
 									// index 10 in 40 characters gives start 0 and end 37.
-									int num5 = num4 - 25;
-									if (num5 < 0)
+									int excerptStart = hitIndex - 25;
+									if (excerptStart < 0)
 									{
-										num5 = 0;
+										excerptStart = 0;
 									}
-									int num6 = num4 + item.Length + 25;
-									if (num6 > text4.Length)
+									int excerptEnd = hitIndex + keyword.Length + 25;
+									if (excerptEnd > docText.Length)
 									{
-										num6 = text4.Length;
+										excerptEnd = docText.Length;
 									}
-									string text5 = text4.Substring(num5, num6 - num5);
+									string excerpt = docText.Substring(excerptStart, excerptEnd - excerptStart);
 									// The next search starts after this hit, so overlapping
 									// occurrences are not counted: "aa" in "aaa" is found once.
-									num4 += item.Length;
+									hitIndex += keyword.Length;
 									DataRow dataRow = dataTable.NewRow();
-									dataRow["序号"] = num3;
+									dataRow["序号"] = hitCount;
 									dataRow["文档"] = Path.GetFileNameWithoutExtension(file);
 									dataRow["类别"] = key.Replace(".txt", "");
-									dataRow["关键词"] = item;
-									dataRow["摘要"] = text5;
+									dataRow["关键词"] = keyword;
+									dataRow["摘要"] = excerpt;
 									dataTable.Rows.InsertAt(dataRow, dataTable.Rows.Count);
 									label_finkeywordnum.Text = dataTable.Rows.Count.ToString();
 								}
@@ -772,7 +756,7 @@ namespace beltatro.Compare
 					}
 					else
 					{
-						MessageBox.Show("转换失败！" + text3, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show("转换失败！" + txtPath, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
 				else
@@ -782,10 +766,10 @@ namespace beltatro.Compare
 			}
 			if (dataTable.Rows.Count > 0)
 			{
-				string text6 = writeexcelforfindkeywords(dataTable);
-				if (!string.IsNullOrEmpty(text6))
+				string xlsPath = writeexcelforfindkeywords(dataTable);
+				if (!string.IsNullOrEmpty(xlsPath))
 				{
-					Tools.Sytem.ShellOpen(text6);
+					Tools.Sytem.ShellOpen(xlsPath);
 				}
 				else
 				{
@@ -805,30 +789,30 @@ namespace beltatro.Compare
 		{
 			try
 			{
-				string text = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "custom");
-				if (!string.IsNullOrEmpty(text))
+				string customFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "custom");
+				if (!string.IsNullOrEmpty(customFolder))
 				{
-					if (!Directory.Exists(text))
+					if (!Directory.Exists(customFolder))
 					{
-						Directory.CreateDirectory(text);
+						Directory.CreateDirectory(customFolder);
 					}
-					if (Directory.Exists(text))
+					if (Directory.Exists(customFolder))
 					{
 						// The file is created empty if missing, then opened with its associated
 						// program for editing. Its path is kept in Tag for the keyword search.
-						string text2 = Path.Combine(text, "自定义词库.txt");
-						if (File.Exists(text2))
+						string customPath = Path.Combine(customFolder, "自定义词库.txt");
+						if (File.Exists(customPath))
 						{
-							Tools.Sytem.ShellOpen(text2);
-							label_custom.Tag = text2;
+							Tools.Sytem.ShellOpen(customPath);
+							label_custom.Tag = customPath;
 							return;
 						}
-						FileStream fileStream = File.Create(text2);
+						FileStream fileStream = File.Create(customPath);
 						fileStream.Close();
-						if (File.Exists(text2))
+						if (File.Exists(customPath))
 						{
-							Tools.Sytem.ShellOpen(text2);
-							label_custom.Tag = text2;
+							Tools.Sytem.ShellOpen(customPath);
+							label_custom.Tag = customPath;
 							return;
 						}
 					}
