@@ -81,8 +81,6 @@ namespace beltatro.Compare
                 find.Forward = true;
                 find.Wrap = WdFindWrap.wdFindStop;
                 find.Text = "张三开发的程序";
-                int cur = rang.Start;
-                int end = rang.End;
                 find.Text = text;
                 find.Execute(Type.Missing, Type.Missing,
                        Type.Missing, Type.Missing,
@@ -250,7 +248,6 @@ namespace beltatro.Compare
                 {
                     foreach (string s in codestatus)
                     {
-                        string[] stra = s.Split(',');
                         if (s.Contains("," + rebu.Text))
                         {
                             listView1.Items.Add((listView1.Items.Count + 1).ToString() + "," + s);
@@ -380,7 +377,7 @@ namespace beltatro.Compare
             // removed, and so are spaces. "GB 50001—2017" with an em dash gives "GB500012017".
             foreach (char c in code.ToCharArray())
             {
-                int aac = (int)c;
+                int aac = c;
                 if (aac==32|| aac == 45|| aac == 46|| aac == 47 || (aac > 47 && aac < 58)|| 
                     (aac > 64 && aac < 91) || (aac > 96 && aac < 123))
                 {
@@ -581,7 +578,6 @@ namespace beltatro.Compare
                 string zipPassword = "ZIP_PASSWORD_PLACEHOLDER";
                 string raw = ReadFileFromCompressedResource(Resource_config.GBW, zipPassword);
                 raw = GetReplaceCodeString(raw, false);
-                string[] linesin = raw.Replace("\r", "").Split('\n');
                 for (int i = 0; i < codestatus.Count; i++)
                 {
                     string s = GetReplaceCodeString(codestatus[i], false);//图片和标准本身有差异
@@ -625,7 +621,6 @@ namespace beltatro.Compare
                     }
                     string[] stra = s.Split(',');
                     if (stra.Length == 0) continue;
-                    List<string> codea = new List<string>();
                     string rstr = stra[0];
                     // Drops the 5-character year suffix and the 2-letter prefix, then keeps digits
                     // only. "GB/T50001-2017" gives "GB/T50001", then "/T50001", then "50001".
@@ -715,7 +710,6 @@ namespace beltatro.Compare
                     Application.DoEvents();
                 }
                 raw = null;
-                linesin = null;
 
                 if (radioButton_nobody.Checked)//刷新listview
                 {
@@ -803,10 +797,10 @@ namespace beltatro.Compare
 
 
 
-        public string writeexcelforfindkeywords(DataTable dt)
+        public string writeexcelforfindcodes(DataTable dt)
         {
-            const string sheetName = "导出模板_标准查找";
-            const string xlsx = ".xls";
+            const string templateName = "导出模板_标准查找";
+            const string extension = ".xls";
             string dir = "table";
             string dirpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir);
             if (!Directory.Exists(dirpath))
@@ -814,12 +808,10 @@ namespace beltatro.Compare
 
             // The file name carries a timestamp to the second, in a "table" folder under the
             // add-in's base directory.
-            string path = Path.Combine(dirpath, sheetName + DateTime.Now.ToString("yyyyMMddHHmmss") + xlsx);
-
-            IWorkbook workbook = null;
+            string path = Path.Combine(dirpath, templateName + DateTime.Now.ToString("yyyyMMddHHmmss") + extension);
 
             //读取excel模板数据
-            workbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(sheetName)));
+            IWorkbook workbook = new HSSFWorkbook(new MemoryStream((byte[])man.GetObject(templateName)));
             ISheet sheetresult = workbook.GetSheet("数据");
             //把datatable里面的数据添加到模板相关列中
             if (dt.Rows.Count < 1) return "";
@@ -827,23 +819,20 @@ namespace beltatro.Compare
             {
                 IRow dataRow = sheetresult.CreateRow(count + 1);
 
-                ICell keycodeRow = dataRow.CreateCell(0);
-                ICell gussRow = dataRow.CreateCell(1);
-                ICell srRow = dataRow.CreateCell(2);
-                ICell vnRow = dataRow.CreateCell(3);
+                ICell cellNumber = dataRow.CreateCell(0);
+                ICell cellCode = dataRow.CreateCell(1);
+                ICell cellStatus = dataRow.CreateCell(2);
+                ICell cellSuggestion = dataRow.CreateCell(3);
 
                 // Column 0 is the running number added to every list item, so it converts to an
                 // integer.
-                keycodeRow.SetCellValue(Convert.ToInt32(dt.Rows[count][0]));
-                gussRow.SetCellValue(dt.Rows[count][1].ToString());
-                srRow.SetCellValue(dt.Rows[count][2].ToString());
-                vnRow.SetCellValue(dt.Rows[count][3].ToString());
+                cellNumber.SetCellValue(Convert.ToInt32(dt.Rows[count][0]));
+                cellCode.SetCellValue(dt.Rows[count][1].ToString());
+                cellStatus.SetCellValue(dt.Rows[count][2].ToString());
+                cellSuggestion.SetCellValue(dt.Rows[count][3].ToString());
             }
 
             //创建文件
-            var file = new MemoryStream();
-            workbook.Write(file);
-            var msByte = file.ToArray();
             var fs = File.Create(path);
 
             workbook.Write(fs);
@@ -884,7 +873,7 @@ namespace beltatro.Compare
                     }
                     dt.Rows.Add(dr);
                 }
-               string xlspath= writeexcelforfindkeywords(dt);
+               string xlspath= writeexcelforfindcodes(dt);
                 if (!string.IsNullOrEmpty(xlspath))
                 {
                     Tools.Sytem.ShellOpen(xlspath);
